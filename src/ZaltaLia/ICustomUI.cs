@@ -1,0 +1,5 @@
+namespace torneTec.Common.FrameComponent {
+  public interface ICustomUI {
+    void AddExtensionsFile(string path);
+  }
+}

@@ -1,0 +1,5 @@
+namespace torneTec.Common.FrameComponent {
+  public interface IKeyboardContext {
+    IKeyboardContext CreateChild(string name);
+  }
+}

@@ -1,0 +1,5 @@
+namespace torneTec.Common.FrameComponent {
+  public interface INavigationBarPeekControl {
+    void SetSite(INavigationBarPeekControlSite site);
+  }
+}

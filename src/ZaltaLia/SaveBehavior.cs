@@ -1,0 +1,8 @@
+namespace torneTec.Common.FrameComponent {
+  public enum SaveBehavior {
+    PromptSaveChanges,
+    SaveChanges,
+    SilentlySaveChanges,
+    NoSaveChanges
+  }
+}

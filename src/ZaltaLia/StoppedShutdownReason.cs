@@ -1,0 +1,8 @@
+namespace torneTec.Common.FrameComponent {
+  public enum StoppedShutdownReason {
+    ShutdownRequestCanceled,
+    SaveDocumentsCanceled,
+    CloseDocumentsCanceled,
+    StartShutdownCanceled
+  }
+}
