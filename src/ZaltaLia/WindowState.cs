@@ -20,9 +20,9 @@ namespace torneTec.Common.FrameComponent {
 
     // DocumentWindowMode
     MdiChild = 0x10,
-    MaximizedMdiChild = MdiChild | 0x01,
-    NormalMdiChild = MdiChild | 0x02,
+    MaximizedMdiChild = MdiChild | 0x20,
+    NormalMdiChild = MdiChild | 0x40,
 
-    IconicMdiChild = MdiChild | 0x04,
+    IconicMdiChild = MdiChild | 0x80,
   }
 }
