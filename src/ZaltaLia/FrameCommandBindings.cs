@@ -17,7 +17,7 @@ namespace torneTec.Common.FrameComponent {
     }
 
     public FrameCommandBinding TryGetBinding(int commandId) {
-      return this.bindings.FirstOrDefault(bindig => commandId == bindig.CommandID);
+      return this.bindings.FirstOrDefault(binding => commandId == binding.CommandID);
     }
   }
 }
