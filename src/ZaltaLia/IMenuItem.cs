@@ -15,9 +15,9 @@ namespace torneTec.Common.FrameComponent {
     // Online help navigation identifier of the menu item.
     int HelpID { get; set; }
 
-    // The property BeginGroup can be used to identify a menu item that starts a group.
     int IconID { get; set; }
     string Category { get; set; }
+    // The property BeginGroup can be used to identify a menu item that starts a group.
     bool BeginGroup { get; set; }
     bool Visible { get; set; }
 
